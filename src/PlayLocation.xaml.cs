@@ -15,7 +15,7 @@ namespace foobar2000sharp.Shared
         {
             // Starts from the last address used, or empty on first run; it is set before
             // InitializeComponent so the text box binding has a value to show.
-            Location = Utility.GetConfigString(KConfigLastLocation, "");
+            Location = foobar2000.Utility.GetConfigString(KConfigLastLocation, "");
             this.InitializeComponent();
         }
 
@@ -33,16 +33,16 @@ namespace foobar2000sharp.Shared
             // location.
             if (Location.Length > 0)
             {
-                Utility.SetConfigString(KConfigLastLocation, Location);
-                Utility.AddLocation(Location, this);
+                foobar2000.Utility.SetConfigString(KConfigLastLocation, Location);
+                foobar2000.Utility.AddLocation(Location, this);
             }
         }
         public void CreatePlaylist(Object sender, Windows.UI.Xaml.RoutedEventArgs arg)
         {
             if (Location.Length > 0)
             {
-                Utility.SetConfigString(KConfigLastLocation, Location);
-                Utility.CreatePlaylistFromURL(Location, this);
+                foobar2000.Utility.SetConfigString(KConfigLastLocation, Location);
+                foobar2000.Utility.CreatePlaylistFromURL(Location, this);
             }
         }
 
@@ -54,8 +54,8 @@ namespace foobar2000sharp.Shared
         {
             if (Location.Length > 0)
             {
-                Utility.SetConfigString(KConfigLastLocation, Location);
-                Utility.PlayLocation(Location);
+                foobar2000.Utility.SetConfigString(KConfigLastLocation, Location);
+                foobar2000.Utility.PlayLocation(Location);
             }
         }
         void OnCancel()

@@ -70,7 +70,7 @@ namespace foobar2000sharp.Shared
         {
             // Built fresh on every read, so the UI only shows a new figure after a change
             // notification for this name.
-            get { return "Image cache: " + Utility.ImageCacheStats(); }
+            get { return "Image cache: " + foobar2000.Utility.ImageCacheStats(); }
         }
 
         public bool BoolValue
@@ -122,7 +122,7 @@ namespace foobar2000sharp.Shared
 
         private void ClearImageCache(object sender, RoutedEventArgs e)
         {
-            Utility.ClearImageCache();
+            foobar2000.Utility.ClearImageCache();
             // Refresh at once instead of waiting up to 10 seconds for the next tick.
             ImageCacheStats_Refresh();
         }
