@@ -15,6 +15,8 @@ namespace foobar2000
     public sealed class BrowseContext : INotifyPropertyChanged
     {
         private readonly Func<BrowseContext, IEnumerable<object>> load;
+        /** The menu's Rename; null where the page that shows the context has no rename row. */
+        private Action<ItemData> rename;
         private bool shutdown;
         private double gridItemWidth;
         private double gridItemHeight;
@@ -23,6 +25,7 @@ namespace foobar2000
         {
             Title = title;
             this.load = load;
+            rename = Rename;
             ItemsSource = new ObservableCollection<object>();
         }
 
@@ -30,11 +33,15 @@ namespace foobar2000
 
         internal static BrowseContext Home()
         {
-            return new BrowseContext(Package.Current.DisplayName, c => new object[] {
-                c.View("Open location", "PlayLocation", () => null),
-                c.View("Playlists", "BrowsePageGrid", Playlists),
-                new ItemSeparator("Settings"),
-                c.View("Preferences", "BrowsePage", Preferences),
+            return new BrowseContext(Package.Current.DisplayName, c => {
+                var items = new List<object> {
+                    c.View("Open location", "PlayLocation", () => null),
+                    c.View("Playlists", "BrowsePageGrid", Playlists),
+                };
+                items.AddRange(Utility.Playlists.Select(p => PlaylistTile(c, p)));
+                items.Add(new ItemSeparator("Settings"));
+                items.Add(c.View("Preferences", "BrowsePage", Preferences));
+                return items;
             });
         }
 
@@ -50,7 +57,7 @@ namespace foobar2000
 
         private static object Playlists()
         {
-            return new BrowseContext("Playlists", c => Utility.Playlists.Select(p => PlaylistTile(c, p)).ToList());
+            return new BrowseContext("Playlists", c => Utility.Playlists.Select(p => PlaylistTile(c, p)).ToList()) { rename = null };
         }
 
         private ItemData View(string title, string viewClass, Func<object> arg)
@@ -61,6 +68,7 @@ namespace foobar2000
         internal static ItemData PlaylistTile(BrowseContext context, Playlist playlist)
         {
             var entries = new BrowseContext(playlist.Name, c => playlist.Items.Select((url, i) => Entry(c, playlist, i)).ToList());
+            entries.ItemsSource.CollectionChanged += (s, e) => entries.KeepOrder(playlist);
             return new ItemData(context, playlist.Name, playlist.Items.Count + " items", () => Utility.PushView("BrowsePage", entries)) {
                 Playlist = playlist,
                 Picture = new Uri("ms-appx:///Assets/Logo.png"),
@@ -75,6 +83,23 @@ namespace foobar2000
                 Index = index,
                 CanClickImage = true,
             };
+        }
+
+        /**
+         * A move in the entries list (a removal, then the insertion that brings the count back) is
+         * written back to the playlist, and each entry takes its new position.
+         */
+        private void KeepOrder(Playlist playlist)
+        {
+            var entries = ItemsSource.OfType<ItemData>().ToList();
+            if (entries.Count != playlist.Items.Count)
+                return;
+            var urls = entries.Select(entry => playlist.Items[entry.Index]).ToList();
+            for (int i = 0; i < urls.Count; i++)
+            {
+                playlist.Items[i] = urls[i];
+                entries[i].Index = i;
+            }
         }
 
         #endregion
@@ -168,14 +193,14 @@ namespace foobar2000
 
         public async void ShowContextMenuAt(object item, Point point)
         {
-            var menu = Menu(item as ItemData, Rename, Reload);
+            var menu = Menu(item as ItemData, rename, Reload);
             if (menu != null)
                 await menu.ShowAsync(point);
         }
 
         public async void ShowContextMenuForElem(object item, FrameworkElement element)
         {
-            var menu = Menu(item as ItemData, Rename, Reload);
+            var menu = Menu(item as ItemData, rename, Reload);
             if (menu != null)
                 await menu.ShowForSelectionAsync(element.TransformToVisual(null).TransformBounds(new Rect(0, 0, element.ActualWidth, element.ActualHeight)));
         }
