@@ -128,9 +128,9 @@ namespace foobar2000sharp.Shared
 				if (scroller != null)
 					Context.ScrollPosition = scroller.VerticalOffset;
 
-				// Only forward navigation ends the context; going back keeps it alive so the saved
-				// scroll position can be restored.
-				if (e.NavigationMode == Windows.UI.Xaml.Navigation.NavigationMode.Forward) {
+				// Only a back navigation, which pops this page for good, ends the context; going
+				// forward keeps it alive so the saved scroll position can be restored on return.
+				if (e.NavigationMode == Windows.UI.Xaml.Navigation.NavigationMode.Back) {
 					Context.Shutdown();
 				}
 

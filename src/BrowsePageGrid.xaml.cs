@@ -74,7 +74,7 @@ namespace foobar2000sharp.Shared
         {
             if (Context != null)
             {
-                FrameworkElement me = (FrameworkElement)sender;
+                FrameworkElement me = ((GridView)sender).ContainerFromItem(e.ClickedItem) as FrameworkElement;
                 Context.ItemClicked(e.ClickedItem, me);
             }
         }
@@ -168,8 +168,8 @@ namespace foobar2000sharp.Shared
                 // last column.
                 double totalWidth = listView.ActualWidth - 2.0;
                 double cellSize = foobar2000.Utility.GridViewCellSize();
-                // If the width is below one cell, columns is 0 and childSize becomes infinity.
-                double columns = Math.Floor(totalWidth / cellSize);
+                // If the width is below one cell, a single column takes the whole width.
+                double columns = Math.Max(1, Math.Floor(totalWidth / cellSize));
                 double childSize = Math.Floor(totalWidth / columns) - 2;
                 Context.GridItemWidth = childSize;
                 Context.GridItemHeight = childSize;

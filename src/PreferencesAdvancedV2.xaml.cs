@@ -115,6 +115,19 @@ namespace foobar2000sharp.Shared
             this.InitializeComponent();
         }
 
+        protected override void OnNavigatedTo(Windows.UI.Xaml.Navigation.NavigationEventArgs e)
+        {
+            base.OnNavigatedTo(e);
+            timer.Start();
+        }
+
+        protected override void OnNavigatedFrom(Windows.UI.Xaml.Navigation.NavigationEventArgs e)
+        {
+            base.OnNavigatedFrom(e);
+            // A running timer would keep the page alive and refreshing after it is left.
+            timer.Stop();
+        }
+
         private void Timer_Tick(object sender, Object e)
         {
             ImageCacheStats_Refresh();

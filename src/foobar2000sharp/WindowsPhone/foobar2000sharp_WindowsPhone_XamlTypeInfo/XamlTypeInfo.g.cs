@@ -872,6 +872,7 @@ namespace foobar2000sharp.WindowsPhone.foobar2000sharp_WindowsPhone_XamlTypeInfo
                 case 47: // foobar2000.SearchState
                     {
                         XamlUserType userType = new XamlUserType(this, rtTypeName, rtType, GetXamlTypeByName("Object"));
+                        userType.Activator = Activate_47_SearchState;
                         userType.SetIsReturnTypeStub();
                         xamlType = userType;
 
