@@ -120,9 +120,9 @@ namespace foobar2000sharp.Shared
         {
             try
             {
-                bool result = await Windows.System.Launcher.LaunchUriAsync(new Uri(url));
+                await Windows.System.Launcher.LaunchUriAsync(new Uri(url));
             }
-            catch (Exception _)
+            catch (Exception)
             {
             }
         }
