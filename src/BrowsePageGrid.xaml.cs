@@ -34,10 +34,9 @@ namespace foobar2000sharp.Shared
                     if (p > 0)
                         v.ChangeView(0, p, 1);
                     // Subscribe to scroll events
-                    ScrollViewer scrollViewer = v;
                     // ViewChanged is never unsubscribed here, so each load adds another handler on
                     // the same viewer.
-                    scrollViewer.ViewChanged += OnScroll;
+                    v.ViewChanged += OnScroll;
                 }
             }
         }
@@ -74,8 +73,8 @@ namespace foobar2000sharp.Shared
         {
             if (Context != null)
             {
-                FrameworkElement me = ((GridView)sender).ContainerFromItem(e.ClickedItem) as FrameworkElement;
-                Context.ItemClicked(e.ClickedItem, me);
+                FrameworkElement container = ((GridView)sender).ContainerFromItem(e.ClickedItem) as FrameworkElement;
+                Context.ItemClicked(e.ClickedItem, container);
             }
         }
 
@@ -83,8 +82,8 @@ namespace foobar2000sharp.Shared
         {
             if (Context != null)
             {
-                FrameworkElement e2 = (FrameworkElement)sender;
-                Context.ShowContextMenuAt(e2.DataContext, e.GetPosition(null));
+                FrameworkElement element = (FrameworkElement)sender;
+                Context.ShowContextMenuAt(element.DataContext, e.GetPosition(null));
             }
         }
 
@@ -92,8 +91,8 @@ namespace foobar2000sharp.Shared
         {
             if (Context != null)
             {
-                FrameworkElement e2 = (FrameworkElement)sender;
-                Context.ShowContextMenuForElem(e2.DataContext, e2);
+                FrameworkElement element = (FrameworkElement)sender;
+                Context.ShowContextMenuForElem(element.DataContext, element);
             }
         }
 
