@@ -44,9 +44,9 @@ namespace foobar2000sharp.Shared
 		{
 			// Only the settled offset is stored; intermediate frames during a fling are ignored.
 			if (!e.IsIntermediate) {
-				var p = (ScrollViewer)sender;
+				var scroller = (ScrollViewer)sender;
 				if (Context != null)
-					Context.ScrollPosition = p.VerticalOffset;
+					Context.ScrollPosition = scroller.VerticalOffset;
 			}
 		}
 
@@ -78,8 +78,8 @@ namespace foobar2000sharp.Shared
 		private void listView_ItemClick(object sender, ItemClickEventArgs e)
 		{
 			if (Context != null) {
-				var lsender = (ListView)sender;
-				Context.ItemClicked(e.ClickedItem, lsender.ContainerFromItem(e.ClickedItem) as FrameworkElement);
+				var list = (ListView)sender;
+				Context.ItemClicked(e.ClickedItem, list.ContainerFromItem(e.ClickedItem) as FrameworkElement);
 			}
 		}
 
@@ -149,10 +149,10 @@ namespace foobar2000sharp.Shared
 		private void listView_ContextRequested(object sender, HoldingRoutedEventArgs args)
 		{
 			if (Context != null) {
-				var e = (FrameworkElement)sender;
+				var element = (FrameworkElement)sender;
 				Point point = args.GetPosition(null);
 
-				Context.ShowContextMenuAt(e.DataContext, point);
+				Context.ShowContextMenuAt(element.DataContext, point);
 			}
 		}
 
