@@ -25,7 +25,7 @@ namespace foobar2000sharp.Shared
 
         protected override DataTemplate SelectTemplateCore(object item)
         {
-            if (item as SearchSeparator != null)
+            if (item is SearchSeparator)
             {
                 return SeparatorTemplate;
             }
